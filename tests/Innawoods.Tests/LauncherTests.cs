@@ -22,5 +22,19 @@ namespace Innawoods.Tests {
             Assert.Equal("Good", form.ComboBox2.Text);
             form.Close();
         }
+
+        [Fact]
+        public void HowToPlayOpensAgainAfterItWasClosed() {
+            Form1 form = OpenLauncher();
+            form.Button4.PerformClick();
+            Form2 howToPlay = My.MyProject.Forms.Form2;
+            Assert.True(howToPlay.Visible);
+            Assert.Equal("How to play", howToPlay.Text);
+            howToPlay.Close();
+            form.Button4.PerformClick();
+            Assert.True(My.MyProject.Forms.Form2.Visible);
+            My.MyProject.Forms.Form2.Close();
+            form.Close();
+        }
     }
 }
